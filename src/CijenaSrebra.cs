@@ -85,9 +85,7 @@ namespace ZekatKalkulator
         private System.Windows.Forms.Button buttonCijenaSrebra;
         private System.Windows.Forms.Label label2;
         /// <summary>
-        /// Starting value shown until a parse succeeds; the constructor replaces the box text with
-        /// the current price from the category, but this field keeps 2.00 until the box is
-        /// validated.
+        /// The last accepted price; the constructor sets it to the current price from the category.
         /// </summary>
         private double cSrebra = 2.00;
         private Srebro kategorija;
@@ -99,13 +97,14 @@ namespace ZekatKalkulator
         public CijenaSrebra(Srebro kat) {
             InitializeComponent();
             kategorija = kat;
+            cijenaSrebra = kategorija.novaCijenaSrebra;
             textBoxCijenaSrebra.Text = kategorija.novaCijenaSrebra.ToString("F2");
         }
 
         private void buttonCijenaSrebra_Click(System.Object sender, System.EventArgs e)
         {
-            // Writes whatever the last successful parse stored; a negative number is kept here
-            // because the check only shows a message.
+            // Takes the box first: under Mono, Enter (AcceptButton) does not validate it.
+            obradiPolje(textBoxCijenaSrebra);
             kategorija.novaCijenaSrebra = cijenaSrebra;
             DialogResult = DialogResult.OK;
         }
@@ -116,16 +115,16 @@ namespace ZekatKalkulator
         }
 
         /// <summary>
-        /// On a parse failure the box is reset to the last accepted value, formatted with two
-        /// decimals, e.g. 2.00 becomes "2,00" under a comma-decimal culture.
+        /// On a parse failure or a negative number the box is reset to the last accepted value,
+        /// formatted with two decimals, e.g. 2.00 becomes "2,00" under a comma-decimal culture.
         /// </summary>
         private void obradiPolje(TextBox polje)
         {
             try {
-                cijenaSrebra = double.Parse(polje.Text);
-                if (cijenaSrebra < 0) {
-                    MessageBox.Show("Možete unijeti samo pozitivan broj!");
-                }
+                double cijena = double.Parse(polje.Text);
+                if (cijena < 0)
+                    throw new FormatException();
+                cijenaSrebra = cijena;
             } catch (Exception) {
                 MessageBox.Show("Možete unijeti samo pozitivan broj!");
                 polje.Text = cijenaSrebra.ToString("F2");

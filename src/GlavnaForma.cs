@@ -14,7 +14,15 @@ namespace ZekatKalkulator
             zlato = new Zlato(dodajRed(0, "Zlato", (s, e) => zlato.form.ShowDialog()));
             srebro = new Srebro(dodajRed(1, "Srebro", (s, e) => srebro.form.ShowDialog()));
             nekretnine = new Nekretnine(dodajRed(2, "Nekretnine", (s, e) => nekretnine.form.ShowDialog()));
-            ClientSize = new Size(220, 100);
+            dodajDugme(220, 0, "Cijena zlata", (s, e) => {
+                if (new CijenaZlata(zlato).ShowDialog() == DialogResult.OK)
+                    zlato.izracunajZekat();
+            });
+            dodajDugme(220, 1, "Cijena srebra", (s, e) => {
+                if (new CijenaSrebra(srebro).ShowDialog() == DialogResult.OK)
+                    srebro.izracunajZekat();
+            });
+            ClientSize = new Size(330, 100);
             Text = "Zekat kalkulator";
         }
 
