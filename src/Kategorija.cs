@@ -23,10 +23,9 @@ namespace ZekatKalkulator
 
         public void izracunajZekat()
         {
-            iznosZekata = 0;
-            if (pokupiVrijednosti() && uneseneVrijednosti.Sum() >= nisab) {
-                iznosZekata = uneseneVrijednosti.Sum() * procenatZekata;
-            }
+            bool unos = pokupiVrijednosti();
+            double suma = uneseneVrijednosti.Sum();
+            iznosZekata = (unos && suma >= nisab) ? suma * procenatZekata : 0;
             azurirajZekat();
         }
     }
